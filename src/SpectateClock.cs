@@ -32,7 +32,7 @@ public class UpdatePatch
             // 6:00 AM. For example, 0.5 of an 18-hour day gives 540 + 360 = 900 minutes, which is
             // 3:00 PM.
             int minuteOfDay = (int) (TimeOfDay.Instance.normalizedTimeOfDay * (60f * TimeOfDay.Instance.numberOfHours)) + 360;
-            int hour = (int) Mathf.Floor((float) (minuteOfDay / 60));
+            int hour = (int) Mathf.Floor(minuteOfDay / 60);
             int minute = minuteOfDay % 60;
 
             // At or past hour 24, the display stops at midnight instead of showing later hours.
